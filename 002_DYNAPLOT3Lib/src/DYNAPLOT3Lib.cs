@@ -361,6 +361,113 @@ namespace DYNAPLOT3Lib
 	}
 
 	/// <summary>
+	/// The coclass interfaces carry the Guid of the dispatch interface they derive from, and
+	/// CoClass makes new on one of them create its class by that class's CLSID.
+	/// </summary>
+	[System.Runtime.InteropServices.Guid("01033A80-B36E-11D5-91E1-4854E82A1F69")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.CoClass(typeof(DYNAPLOT3Lib.LabelsClass))]
+	public interface Labels : DYNAPLOT3Lib.ILabels
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("FC308B00-B36D-11D5-91E1-4854E82A1F69")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.CoClass(typeof(DYNAPLOT3Lib.LegendClass))]
+	public interface Legend : DYNAPLOT3Lib.ILegend
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("FFB18610-B36D-11D5-91E1-4854E82A1F69")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.CoClass(typeof(DYNAPLOT3Lib.MarkersClass))]
+	public interface Markers : DYNAPLOT3Lib.IMarkers
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("FD7A9B80-B36D-11D5-91E1-4854E82A1F69")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.CoClass(typeof(DYNAPLOT3Lib.PenstylesClass))]
+	public interface Penstyles : DYNAPLOT3Lib.IPenstyles
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("4D745D56-91E7-409A-ABB1-387A64722E3E")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.CoClass(typeof(DYNAPLOT3Lib.PropertiesClass))]
+	public interface Properties : DYNAPLOT3Lib.IProperties
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("FCD59340-B36D-11D5-91E1-4854E82A1F69")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.CoClass(typeof(DYNAPLOT3Lib.RedrawClass))]
+	public interface Redraw : DYNAPLOT3Lib.IRedraw
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("01CCEF40-B36E-11D5-91E1-4854E82A1F69")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.CoClass(typeof(DYNAPLOT3Lib.SegmentsClass))]
+	public interface Segments : DYNAPLOT3Lib.ISegments
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("FDB4ACA0-B36D-11D5-91E1-4854E82A1F69")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.CoClass(typeof(DYNAPLOT3Lib.SwitchClass))]
+	public interface Switch : DYNAPLOT3Lib.ISwitch
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("FECC4FF0-B36D-11D5-91E1-4854E82A1F69")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.CoClass(typeof(DYNAPLOT3Lib.TolCurvesClass))]
+	public interface TolCurves : DYNAPLOT3Lib.ITolCurves
+	{
+	}
+
+	/// <summary>
+	/// The objects the collections return. Their own interface ids are not known here, so each
+	/// carries the IID of IDispatch, to which whatever dispatch object the component returns
+	/// casts.
+	/// </summary>
+	[System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+	public interface Label
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+	public interface Marker
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+	public interface Penstyle
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+	public interface Segment
+	{
+	}
+
+	[System.Runtime.InteropServices.Guid("00020400-0000-0000-C000-000000000046")]
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+	public interface TolCurve
+	{
+	}
+
+	/// <summary>
 	/// This is a creatable coclass. Constructing it with new makes the runtime create the COM
 	/// object by this CLSID, which fails with a COMException when the class is not registered.
 	/// ClassInterfaceType.None means no extra class interface is generated, so callers reach the

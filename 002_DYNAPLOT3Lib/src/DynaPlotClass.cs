@@ -54,5 +54,53 @@ namespace DYNAPLOT3Lib {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+
+        /// <summary>
+        /// The events of IDynaPlotEvents_Event. A ComImport class holds no bodies: the runtime
+        /// hands each add and remove to IDynaPlotEvents_EventProvider.
+        /// </summary>
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_ClickEventHandler Click;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_NeedCursorTextEventHandler NeedCursorText;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_NeedCursorDeltaTextEventHandler NeedCursorDeltaText;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_ScaleChangedEventHandler ScaleChanged;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_CursorMovedEventHandler CursorMoved;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_CursorModeChangedEventHandler CursorModeChanged;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_CursorToggledEventHandler CursorToggled;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_AutoscaleEventHandler Autoscale;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_ExecutingUserActionEventHandler ExecutingUserAction;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_UserActionExecutedEventHandler UserActionExecuted;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_EnterLegendRectEventHandler EnterLegendRect;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_TimerEventHandler Timer;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_InitializeEventHandler Initialize;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_ErrorEventHandler Error;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_EnterMarkerRectEventHandler EnterMarkerRect;
+        
+        public virtual extern event DYNAPLOT3Lib.IDynaPlotEvents_DrawEventHandler Draw;
     }
 }

@@ -661,4 +661,127 @@ namespace DYNAPLOT3Lib {
     [ComVisible(false)]
     public delegate void IDynaPlotEvents_KeyPressEventHandler(
                         ref short KeyAscii);
+
+    /// <summary>
+    /// Managed view of IDynaPlotEvents: one event per event method. ComEventInterface makes the
+    /// runtime hand handlers added on a DynaPlotClass to the event provider, which connects them
+    /// to the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(IDynaPlotEvents), typeof(IDynaPlotEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface IDynaPlotEvents_Event {
+        
+        event IDynaPlotEvents_ClickEventHandler Click;
+        
+        event IDynaPlotEvents_DblClickEventHandler DblClick;
+        
+        event IDynaPlotEvents_MouseDownEventHandler MouseDown;
+        
+        event IDynaPlotEvents_KeyPressEventHandler KeyPress;
+        
+        event IDynaPlotEvents_MouseMoveEventHandler MouseMove;
+        
+        event IDynaPlotEvents_MouseUpEventHandler MouseUp;
+        
+        event IDynaPlotEvents_KeyUpEventHandler KeyUp;
+        
+        event IDynaPlotEvents_NeedCursorTextEventHandler NeedCursorText;
+        
+        event IDynaPlotEvents_NeedCursorDeltaTextEventHandler NeedCursorDeltaText;
+        
+        event IDynaPlotEvents_ScaleChangedEventHandler ScaleChanged;
+        
+        event IDynaPlotEvents_CursorMovedEventHandler CursorMoved;
+        
+        event IDynaPlotEvents_CursorModeChangedEventHandler CursorModeChanged;
+        
+        event IDynaPlotEvents_CursorToggledEventHandler CursorToggled;
+        
+        event IDynaPlotEvents_AutoscaleEventHandler Autoscale;
+        
+        event IDynaPlotEvents_ExecutingUserActionEventHandler ExecutingUserAction;
+        
+        event IDynaPlotEvents_UserActionExecutedEventHandler UserActionExecuted;
+        
+        event IDynaPlotEvents_EnterLegendRectEventHandler EnterLegendRect;
+        
+        event IDynaPlotEvents_TimerEventHandler Timer;
+        
+        event IDynaPlotEvents_InitializeEventHandler Initialize;
+        
+        event IDynaPlotEvents_ErrorEventHandler Error;
+        
+        event IDynaPlotEvents_EnterMarkerRectEventHandler EnterMarkerRect;
+        
+        event IDynaPlotEvents_DrawEventHandler Draw;
+    }
+    
+    /// <summary>
+    /// Coclass interfaces: each carries the Guid of the dispatch interface it derives from, and
+    /// CoClass makes new on it create its class by that class's CLSID.
+    /// </summary>
+    [Guid("02AA8170-B36E-11D5-91E1-4854E82A1F69")]
+    [CoClass(typeof(AxisClass))]
+    [ComImport()]
+    public interface Axis : IAxis {
+    }
+    
+    [Guid("ff407230-b36d-11d5-91e1-4854e82a1f69")]
+    [CoClass(typeof(DataBitmapsClass))]
+    [ComImport()]
+    public interface DataBitmaps : IDataBitmaps {
+    }
+    
+    [Guid("fbc28580-b36d-11d5-91e1-4854e82a1f69")]
+    [CoClass(typeof(ChartClass))]
+    [ComImport()]
+    public interface Chart : IChart {
+    }
+    
+    [Guid("fc660690-b36d-11d5-91e1-4854e82a1f69")]
+    [CoClass(typeof(CursorsClass))]
+    [ComImport()]
+    public interface Cursors : ICursors {
+    }
+    
+    [Guid("fdeebdc0-b36d-11d5-91e1-4854e82a1f69")]
+    [CoClass(typeof(CurveClass))]
+    [ComImport()]
+    public interface Curve : ICurve {
+    }
+    
+    [Guid("fe5cc340-b36d-11d5-91e1-4854e82a1f69")]
+    [CoClass(typeof(DataCurvesClass))]
+    [ComImport()]
+    public interface DataCurves : IDataCurves {
+    }
+    
+    [Guid("013ed2d0-b36e-11d5-91e1-4854e82a1f69")]
+    [CoClass(typeof(DynaPlotClass))]
+    [ComImport()]
+    public interface DynaPlot : IDynaPlot, IDynaPlotEvents_Event {
+    }
+    
+    /// <summary>
+    /// Objects the collections and the chart return. Their own interface ids are not known here,
+    /// so each carries the IID of IDispatch, to which whatever dispatch object the control returns
+    /// casts.
+    /// </summary>
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport()]
+    public interface DataBitmap {
+    }
+    
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport()]
+    public interface DataCurve {
+    }
+    
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport()]
+    public interface TextDescriptor {
+    }
 }
