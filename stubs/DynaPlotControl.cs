@@ -22,10 +22,13 @@ namespace Stubs
         private int lastCookie;
         
         /// <summary>
-        /// How often a connection point was looked up, and how many sinks are advised now.
+        /// How often FindConnectionPoint was called.
         /// </summary>
         public int ConnectionPointLookups { get; private set; }
         
+        /// <summary>
+        /// How many sinks are advised now.
+        /// </summary>
         public int SinkCount {
             get { return sinks.Count; }
         }

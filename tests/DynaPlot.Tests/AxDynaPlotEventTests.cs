@@ -30,21 +30,24 @@ namespace DynaPlot.Tests
             using (AxDynaPlot plot = new AxDynaPlot())
             {
                 AxDynaPlotEventMulticaster control = new AxDynaPlotEventMulticaster(plot);
-                short key = 65;
-                short keyCode = 13;
-                string text = "text";
-                string deltaText = "delta";
-                dpsACTIONTYPE action = dpsACTIONTYPE.dpsZOOMOUT;
-                string description = "description";
-                bool cancelDisplay = false;
-                control.KeyPress(ref key);
-                control.KeyUp(ref keyCode, 0);
-                control.NeedCursorText(0, 1, 2, 3.0, 4.0, 5, ref text);
-                control.NeedCursorDeltaText(0, 1, 2.0, 3.0, 4.0, 5.0, 6, 7, ref deltaText);
-                control.ExecutingUserAction(ref action);
-                control.Error(1, ref description, 2, "source", "help", 3, ref cancelDisplay);
-                Assert.Equal(new object[] { (short)65, (short)13, "text", "delta", dpsACTIONTYPE.dpsZOOMOUT, "description", false },
-                    new object[] { key, keyCode, text, deltaText, action, description, cancelDisplay });
+                System.Func<object[]> callControl = () =>
+                {
+                    short key = 65;
+                    short keyCode = 13;
+                    string text = "text";
+                    string deltaText = "delta";
+                    dpsACTIONTYPE action = dpsACTIONTYPE.dpsZOOMOUT;
+                    string description = "description";
+                    bool cancelDisplay = false;
+                    control.KeyPress(ref key);
+                    control.KeyUp(ref keyCode, 0);
+                    control.NeedCursorText(0, 1, 2, 3.0, 4.0, 5, ref text);
+                    control.NeedCursorDeltaText(0, 1, 2.0, 3.0, 4.0, 5.0, 6, 7, ref deltaText);
+                    control.ExecutingUserAction(ref action);
+                    control.Error(1, ref description, 2, "source", "help", 3, ref cancelDisplay);
+                    return new object[] { key, keyCode, text, deltaText, action, description, cancelDisplay };
+                };
+                Assert.Equal(new object[] { (short)65, (short)13, "text", "delta", dpsACTIONTYPE.dpsZOOMOUT, "description", false }, callControl());
 
                 plot.KeyPressEvent += (s, e) => e.keyAscii = 66;
                 plot.KeyUpEvent += (s, e) => e.keyCode = 27;
@@ -52,14 +55,7 @@ namespace DynaPlot.Tests
                 plot.NeedCursorDeltaText += (s, e) => e.text = "dx=" + (e.x1 - e.x0);
                 plot.ExecutingUserAction += (s, e) => e.action = dpsACTIONTYPE.dpsAUTOSCALE;
                 plot.Error += (s, e) => { e.description = "reworded"; e.cancelDisplay = true; };
-                control.KeyPress(ref key);
-                control.KeyUp(ref keyCode, 0);
-                control.NeedCursorText(0, 1, 2, 3.0, 4.0, 5, ref text);
-                control.NeedCursorDeltaText(0, 1, 2.0, 3.0, 4.0, 5.0, 6, 7, ref deltaText);
-                control.ExecutingUserAction(ref action);
-                control.Error(1, ref description, 2, "source", "help", 3, ref cancelDisplay);
-                Assert.Equal(new object[] { (short)66, (short)27, "x=3", "dx=1", dpsACTIONTYPE.dpsAUTOSCALE, "reworded", true },
-                    new object[] { key, keyCode, text, deltaText, action, description, cancelDisplay });
+                Assert.Equal(new object[] { (short)66, (short)27, "x=3", "dx=1", dpsACTIONTYPE.dpsAUTOSCALE, "reworded", true }, callControl());
             }
         }
     }
