@@ -6,11 +6,20 @@ namespace DYNAPLOT3Lib
     internal sealed partial class IDynaPlotEvents_EventProvider
     {
         /// <summary>
-        /// Unadvises every sink helper still listed and releases the connection point, under the
-        /// same lock as the event accessors. Like any finalizer it never throws, so a failed
-        /// Unadvise or release is ignored.
+        /// Runs when the garbage collector finds the provider unreachable and Dispose was not
+        /// called.
         /// </summary>
-        public void Finalize()
+        ~IDynaPlotEvents_EventProvider()
+        {
+            ReleaseSinks();
+        }
+
+        /// <summary>
+        /// Unadvises every sink helper still listed and releases the connection point, under the
+        /// same lock as the event accessors. Since the finalizer calls it, it never throws, so a
+        /// failed Unadvise or release is ignored.
+        /// </summary>
+        private void ReleaseSinks()
         {
             lock (this)
             {

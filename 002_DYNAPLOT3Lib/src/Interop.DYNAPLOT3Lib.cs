@@ -1206,12 +1206,12 @@ namespace DYNAPLOT3Lib
         }
 
         /// <summary>
-        /// Calls Finalize directly, then tells the garbage collector not to call it again, so it
-        /// runs once per object.
+        /// Does what the finalizer does, then tells the garbage collector not to call it again, so
+        /// it runs once per object.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseSinks();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -74,5 +74,25 @@ namespace DynaPlot.Tests
             control.Raise(sink => sink.Timer());
             Assert.Equal(0, timers);
         }
+
+        [Fact]
+        public void AProviderDroppedWithoutDisposeIsFinalizedAndUnadvises()
+        {
+            DynaPlotControl control = new DynaPlotControl();
+            ConnectAndDropProvider(control);
+
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
+
+            Assert.Equal(0, control.SinkCount);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void ConnectAndDropProvider(DynaPlotControl control)
+        {
+            IDynaPlotEvents_EventProvider provider = new IDynaPlotEvents_EventProvider(control);
+            provider.Timer += () => { };
+            Assert.Equal(1, control.SinkCount);
+        }
     }
 }
