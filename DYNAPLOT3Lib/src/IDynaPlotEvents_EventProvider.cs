@@ -27,32 +27,11 @@ namespace DYNAPLOT3Lib
         /// </summary>
         private void Init()
         {
-            ComTypes.IConnectionPoint tmp1 = null;
-            // The sixteen bytes follow the layout the Guid(byte[]) constructor reads, where the
-            // first three groups are little-endian. Reordering them names a different interface in
-            // the lookup below.
-            Guid g = new Guid(new byte[] {
-                    0x60,
-                    0xdb,
-                    0x5b,
-                    0x01,
-                    0x6e,
-                    0xb3,
-                    0xd5,
-                    0x11,
-                    0x91,
-                    0xe1,
-                    0x48,
-                    0x54,
-                    0xe8,
-                    0x2a,
-                    0x1f,
-                    0x69});
+            Guid g = typeof(IDynaPlotEvents).GUID;
             // If the container has no connection point for this interface, the interop call throws
             // a COMException. m_ConnectionPoint then stays null and no list is created, so the
             // next add repeats the lookup.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp1);
-            m_ConnectionPoint = (ComTypes.IConnectionPoint)tmp1;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             // A fresh list for each connection, because the previous one was set to null together
             // with the released connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
