@@ -55,13 +55,11 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
                     // If Advise throws, the helper is never listed and the exception reaches the
                     // caller.
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
                     // The cookie is the only handle Unadvise accepts, so it is kept on the helper
                     // that remove will find.
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     // This add sets only the Click field, and remove picks helpers by that field
                     // alone.
                     tmpSinkHelper.m_ClickDelegate = value;
@@ -133,9 +131,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_DblClickDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -184,9 +180,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_MouseDownDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -235,9 +229,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_KeyPressDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -285,9 +277,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_MouseMoveDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -336,9 +326,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_MouseUpDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -386,9 +374,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_KeyUpDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -436,9 +422,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_NeedCursorTextDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -486,9 +470,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_NeedCursorDeltaTextDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -536,9 +518,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_ScaleChangedDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -586,9 +566,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_CursorMovedDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -636,9 +614,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_CursorModeChangedDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -686,9 +662,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_CursorToggledDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -736,9 +710,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_AutoscaleDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -786,9 +758,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_ExecutingUserActionDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -836,9 +806,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_UserActionExecutedDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -886,9 +854,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_EnterLegendRectDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -936,9 +902,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_TimerDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -986,9 +950,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_InitializeDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -1036,9 +998,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_ErrorDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -1086,9 +1046,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_EnterMarkerRectDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
@@ -1136,9 +1094,7 @@ namespace DYNAPLOT3Lib
                         Init();
                     }
                     IDynaPlotEvents_SinkHelper tmpSinkHelper = new IDynaPlotEvents_SinkHelper();
-                    int tmpCookie = 0;
-                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                    tmpSinkHelper.m_dwCookie = tmpCookie;
+                    m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                     tmpSinkHelper.m_DrawDelegate = value;
                     m_aEventSinkHelpers.Add(tmpSinkHelper);
                 }
