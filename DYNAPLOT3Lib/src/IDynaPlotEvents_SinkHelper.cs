@@ -139,22 +139,22 @@ namespace DYNAPLOT3Lib
         /// Text is by reference and is the handler's way to supply cursor label text; with no
         /// handler attached it goes back unchanged.
         /// </summary>
-        public void NeedCursorText(int Index, int Cursor, int Element, double X, double Y, int BitNum, ref string Text)
+        public void NeedCursorText(int Cidx, int Curve, int Idx, double X, double Y, int Color, ref string Text)
         {
             if (this.m_NeedCursorTextDelegate != null)
             {
-                this.m_NeedCursorTextDelegate(Index, Cursor, Element, X, Y, BitNum, ref Text);
+                this.m_NeedCursorTextDelegate(Cidx, Curve, Idx, X, Y, Color, ref Text);
             }
         }
 
         /// <summary>
         /// Same contract as NeedCursorText, for the text shown between two cursor positions.
         /// </summary>
-        public void NeedCursorDeltaText(int XIndex, int YIndex, double X1, double Y1, double X2, double Y2, int BitNum1, int BitNum2, ref string Text)
+        public void NeedCursorDeltaText(int Idx0, int Idx1, double X0, double X1, double Y0, double Y1, int Color0, int Color1, ref string Text)
         {
             if (this.m_NeedCursorDeltaTextDelegate != null)
             {
-                this.m_NeedCursorDeltaTextDelegate(XIndex, YIndex, X1, Y1, X2, Y2, BitNum1, BitNum2, ref Text);
+                this.m_NeedCursorDeltaTextDelegate(Idx0, Idx1, X0, X1, Y0, Y1, Color0, Color1, ref Text);
             }
         }
 
@@ -166,19 +166,19 @@ namespace DYNAPLOT3Lib
             }
         }
 
-        public void CursorMoved(double X1, double X2)
+        public void CursorMoved(double NewPositionX, double NewPositionY)
         {
             if (this.m_CursorMovedDelegate != null)
             {
-                this.m_CursorMovedDelegate(X1, X2);
+                this.m_CursorMovedDelegate(NewPositionX, NewPositionY);
             }
         }
 
-        public void CursorModeChanged(bool Normal)
+        public void CursorModeChanged(bool newState)
         {
             if (this.m_CursorModeChangedDelegate != null)
             {
-                this.m_CursorModeChangedDelegate(Normal);
+                this.m_CursorModeChangedDelegate(newState);
             }
         }
 
@@ -222,11 +222,11 @@ namespace DYNAPLOT3Lib
             }
         }
 
-        public void EnterLegendRect(int Index, dpsLEGENDITEM LegendItem)
+        public void EnterLegendRect(int ItemIndex, dpsLEGENDITEM LegendItem)
         {
             if (this.m_EnterLegendRectDelegate != null)
             {
-                this.m_EnterLegendRectDelegate(Index, LegendItem);
+                this.m_EnterLegendRectDelegate(ItemIndex, LegendItem);
             }
         }
 
@@ -259,19 +259,19 @@ namespace DYNAPLOT3Lib
             }
         }
 
-        public void EnterMarkerRect(int Index)
+        public void EnterMarkerRect(int MarkerIndex)
         {
             if (this.m_EnterMarkerRectDelegate != null)
             {
-                this.m_EnterMarkerRectDelegate(Index);
+                this.m_EnterMarkerRectDelegate(MarkerIndex);
             }
         }
 
-        public void Draw(int Canvas)
+        public void Draw(int hdc)
         {
             if (this.m_DrawDelegate != null)
             {
-                this.m_DrawDelegate(Canvas);
+                this.m_DrawDelegate(hdc);
             }
         }
     }
